@@ -28,22 +28,12 @@ using VALNEVIK.Huxley.ApplicationServices.EasyAdd;
 using VALNEVIK.Huxley.ApplicationServices.ImportExport.Import.Entities;
 using VALNEVIK.Huxley.Context.CompanyFile;
 using VALNEVIK.Huxley.Service.Proxy;
-using VALNEVIK.Huxley.ClientApplicationServices.WebSessions;
 using VALNEVIK.Huxley.Core.Factories;
-using VALNEVIK.Huxley.Core.Logging;
-using VALNEVIK.Huxley.Core.Logging.Internal;
-using VALNEVIK.Huxley.Core.WebSessions.Client;
-using VALNEVIK.Huxley.IAPI.Services;
-using VALNEVIK.Huxley.Service.Proxy.Client;
 using VALNEVIK.Huxley.Service.Proxy.TypedWire;
 using VALNEVIK.Huxley.Services.ImportExport.Import.Entities;
 using VALNEVIK.Huxley.Utilities;
-using VALNEVIK.Huxley.Utilities.Configuration;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
-using VALNEVIK.Huxley.Utilities.Vendors;
 using VALNEVIK.Huxley.Context;
-using VALNEVIK.Huxley.Report.API.Report;
-using VALNEVIK.Huxley.ClientApplicationServices.Helpers.Services;
 namespace VALNEVIK.Huxley.Service.Factory {
     public sealed partial class ClientServiceFactory : ServiceFactoryBase {
         #region auto-generated methods
@@ -381,6 +371,14 @@ namespace VALNEVIK.Huxley.Service.Factory {
         /// becomes constructible through it.
         /// </summary>
         private void Huxley_Report_Services() {
+
+        }
+
+        /// <summary>
+        /// Empty too: every proxy service is routed by RegisterTypedWireRouting, which runs right
+        /// after it, so it registers nothing and leaves every constructor map unchanged.
+        /// </summary>
+        private void Huxley_Service_Proxy() {
 
         }
 

@@ -1,0 +1,14 @@
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Services.Helpers.MigratorService;
+using VALNEVIK.Huxley.Services.Core;
+
+namespace VALNEVIK.Huxley.Services.Core.Migrator
+{
+    public class MigrateMyoFileServiceHelper : ApplicationServiceBase, IMigrateMyoFileServiceHelper
+    {
+        public MigrateMyoFileServiceHelper(IApplication application)
+            : base(application)
+        {
+        }
+    }
+}
