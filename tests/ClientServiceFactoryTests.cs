@@ -10,7 +10,6 @@ using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.ApplicationServices.BASLink;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.ApplicationServices.Payroll;
-using VALNEVIK.Huxley.Service.Factory;
 using VALNEVIK.Huxley.Service.Proxy.Services;
 using VALNEVIK.Huxley.Service.Proxy.TypedWire.Client.Payroll;
 using VALNEVIK.Huxley.Service.Proxy.TypedWire.Client.Payroll.PayRun;
