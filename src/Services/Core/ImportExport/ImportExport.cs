@@ -1,7 +1,6 @@
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.ImportExportService;
 using VALNEVIK.Huxley.API.Services.SendToAccountant;
-using VALNEVIK.Huxley.Services.Core;
 
 namespace VALNEVIK.Huxley.Services.Core.ImportExport
 {

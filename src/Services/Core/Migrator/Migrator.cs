@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Helpers.MigratorService;
-using VALNEVIK.Huxley.Services.Core;
 
 namespace VALNEVIK.Huxley.Services.Core.Migrator
 {
