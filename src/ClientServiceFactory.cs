@@ -1,6 +1,5 @@
 namespace VALNEVIK.Huxley.Service.Factory
 {
-    using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.Core.Factories;
     using PayrollAU = VALNEVIK.Huxley.API.Services.PayrollAU;
